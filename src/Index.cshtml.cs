@@ -68,8 +68,8 @@ WriteLiteral("\r\n<div class=\"row\">\r\n    <div class=\"col-12\">\r\n        "
             })
 
             .Read(read => read.Action("Orders_Read", "Grid"))
-            .Create(read => read.Action("Orders_Create", "Grid"))
-            .Update(read => read.Action("Orders_Update", "Grid"))
+            .Create(create => create.Action("Orders_Create", "Grid"))
+            .Update(update => update.Action("Orders_Update", "Grid"))
       ));
     
 WriteLiteral("\r\n    </div>\r\n</div>\r\n\r\n\r\n");
